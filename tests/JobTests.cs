@@ -1,0 +1,18 @@
+namespace Referencer
+{
+	using Xunit;
+
+	public class JobTests
+	{
+		[Fact]
+		public void DropDownItemGivesBackDisplayAndValueAndNull()
+		{
+			DropDownItem item = new DropDownItem("Red", "1");
+			Assert.Equal("Red", item._Display);
+			Assert.Equal("1", item._Value);
+			DropDownItem empty = new DropDownItem(null, null);
+			Assert.Null(empty._Display);
+			Assert.Null(empty._Value);
+		}
+	}
+}
