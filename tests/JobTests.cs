@@ -1,9 +1,16 @@
 namespace Referencer
 {
+	using System.Net.NetworkInformation;
 	using Xunit;
 
 	public class JobTests
 	{
+		[Fact]
+		public void ConnectivityAgreesWithNetworkInterfaces()
+		{
+			Assert.Equal(NetworkInterface.GetIsNetworkAvailable(), ConnectivityChecker.TestInternetConnection());
+		}
+
 		[Fact]
 		public void DropDownItemGivesBackDisplayAndValueAndNull()
 		{
