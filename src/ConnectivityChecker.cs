@@ -20,9 +20,7 @@ namespace Referencer
 			Win32ConnectionState flags = Win32ConnectionState.INTERNET_CONNECTION_OFFLINE;
 			// The return value alone decides the result; the state flags written into flags are
 			// discarded, and the reserved argument must be zero.
-			bool result = InternetGetConnectedState(ref flags, 0);
-			
-			return result;
+			return InternetGetConnectedState(ref flags, 0);
 		}
 	}
 
